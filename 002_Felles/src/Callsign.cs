@@ -7,7 +7,7 @@ using System.Diagnostics;
 namespace Hamradio
 {
     [Serializable]
-    public class Callsign : IEnumerable<Callsign>
+    public class Callsign
     {
         private String call;
         private String strippedCall;
@@ -322,24 +322,6 @@ namespace Hamradio
         public override int GetHashCode()
         {
             return base.GetHashCode();
-        }
-
-        #endregion
-
-        #region IEnumerable<Callsign> Members
-
-        public IEnumerator<Callsign> GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
-        #endregion
-
-        #region IEnumerable Members
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
-        {
-            return strippedCall.GetEnumerator();
         }
 
         #endregion
