@@ -168,16 +168,17 @@ namespace _80m_Aktivitetstest
             PeriodeCall spc = newPeriodeCall(p, logList.OrderBy(q => q.Call.Call).First());
             foreach(QSO qso in logList.OrderBy(q => q.Call.Call))
             {
+                if (qso.Call.Call != spc.Call)
+                {
+                    periodeCallList.Add(spc);
+                    spc = newPeriodeCall(p, qso);
+                }
                 if (qso.Periode == p)
                 {
                     spc.wkd = true;
                 }
-                if (qso.Call.Call != spc.Call)
-                {
-                    periodeCallList.Add(spc);
-                }
-                spc = newPeriodeCall(p, qso);
             }
+            periodeCallList.Add(spc);
             return periodeCallList;
         }
 
