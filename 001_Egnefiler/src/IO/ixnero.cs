@@ -47,7 +47,7 @@ namespace _80m_Aktivitetstest.IO
 
             string[] sArr = new string[4];
             string x = Properties.Settings.Default.Adresse + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine;
-            sArr = x.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            sArr = x.Split(new string[] { "\n" }, StringSplitOptions.None);
 
             for (int i = 0; i < 3; i++)
             {
