@@ -102,7 +102,7 @@ namespace _80m_Aktivitetstest
 		    if (e.Reset)
 		    {
 			    // reset alle
-			    foreach (int index in checkedListBoxMultipliers.CheckedIndices)
+			    for (int index = 0; index < checkedListBoxMultipliers.Items.Count; index++)
 				    checkedListBoxMultipliers.SetItemChecked(index, false);
 		    }
 		    else
