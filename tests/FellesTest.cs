@@ -91,6 +91,7 @@ namespace _80m_Aktivitetstest.Tests
         [Fact]
         public void LandeGemmesLæsesOgSlåsOp()
         {
+            Hjælp.BibliotekFilerIMappe();
             Lande lande = Lande.Instance();
             lande.Clear();
             Land land = new Land();
@@ -113,6 +114,7 @@ namespace _80m_Aktivitetstest.Tests
         [Fact]
         public void EjerdataGemmesOgLæsesIgen()
         {
+            Hjælp.BibliotekFilerIMappe();
             OwnerInfo ejer = OwnerInfo.Instance();
             ejer.Callsign = new Callsign("OZ1ABC");
             ejer.Navn = "Hans Hansen";
@@ -132,6 +134,7 @@ namespace _80m_Aktivitetstest.Tests
         {
             Assert.Equal(string.Empty, new Callsign("KL1ABC").MainPrefix);
 
+            Hjælp.BibliotekFilerIMappe();
             FormImporterCtyDat form = new FormImporterCtyDat();
             form.Show();
             string fil = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "cty.dat");

@@ -57,6 +57,20 @@ namespace _80m_Aktivitetstest.Tests
             return mappe;
         }
 
+        // bibliotekets filer "ved programmet" lægges i testens egen mappe i stedet for ved testværten
+        public static void BibliotekFilerIMappe()
+        {
+            string mappe = Mappe();
+            SætVærdi(Hamradio.Lande.Instance(), "xmlfil", Path.Combine(mappe, "config.lande.xml"));
+            SætVærdi(Hamradio.RefPrefixes.Instance(), "xmlfil", Path.Combine(mappe, "config.refprefixes.xml"));
+            SætVærdi(Hamradio.OwnerInfo.Instance(), "xmlfil", Path.Combine(mappe, "config.ownerinfo.xml"));
+        }
+
+        private static void SætVærdi(object objekt, string felt, object værdi)
+        {
+            objekt.GetType().GetField(felt, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(objekt, værdi);
+        }
+
         public static T Felt<T>(Control control, string navn) where T : class
         {
             return control.Controls.Find(navn, true).Single() as T;
