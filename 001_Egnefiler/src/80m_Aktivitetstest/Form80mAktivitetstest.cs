@@ -486,9 +486,11 @@ namespace _80m_Aktivitetstest
 			
 			// ryd listview
 			listViewLog.Items.Clear();
+			listViewPeriode.Items.Clear();
 
 			// opret log
 			m_Log.OpretLog(logEgenskaber, filename);
+			OpdaterTotalInfo();
 
 			// der skal ske events igen
 			m_Log.LogIsLoading = false;
