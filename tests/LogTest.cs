@@ -40,6 +40,12 @@ namespace _80m_Aktivitetstest.Tests
             Assert.Equal("59", Hjælp.Felt<TextBox>(vindue, "textBoxModtRst").Text);
             Assert.Equal("001", Hjælp.Felt<TextBox>(vindue, "textBoxSendtNr").Text);
 
+            // en ny log efter en anden starter forfra i status og periodeliste
+            Hjælp.LogQso(vindue, "11:05", "OZ1XYZ", "12", "3");
+            Hjælp.NyLog(vindue);
+            Assert.Equal("0", Status(vindue, "toolStripStatusLabelTotal"));
+            Assert.Empty(Hjælp.Felt<ListView>(vindue, "listViewPeriode").Items);
+
             // et ugyldigt call afvises og formen bliver stående
             FormLogEgenskaber form = new FormLogEgenskaber();
             form.Show();
