@@ -157,9 +157,20 @@ namespace _80m_Aktivitetstest.Tests
             Assert.Equal("10", Status(vindue, "toolStripStatusLabelTotal"));
             Assert.Equal("003", Hjælp.Felt<TextBox>(vindue, "textBoxSendtNr").Text);
 
+            // en tocifret multiplier i filen er ingen multiplier, en ødelagt linje afviser loggen
+            File.AppendAllLines(fil, new[] { Linjer(fil)[5].Replace("OZ1XYZ", "OZ3CCC").Replace(";3;CW;", ";12;CW;") });
+            bool læst = false;
+            Assert.Null(Hjælp.Besked(() => læst = vindue.LoadLog(fil)));
+            Assert.True(læst);
+            Assert.Equal(string.Empty, Liste(vindue).Items[2].SubItems[5].Text);
+            File.AppendAllLines(fil, new[] { "ødelagt" });
+            Assert.StartsWith("Kan ikke læse qso'er", Hjælp.Besked(() => læst = vindue.LoadLog(fil)));
+            Assert.False(læst);
+            Assert.False(Hjælp.Felt<ucQSO>(vindue, "ucQSO1").Enabled);
+
             string forkert = Path.Combine(Hjælp.Mappe(), "rev1.80m");
             File.WriteAllLines(forkert, new[] { "REV.: 1", "CALL: OZ1ABC", "MODE: CW", "KLUB: 0", "QRP : 0" });
-            bool læst = true;
+            læst = true;
             Assert.StartsWith("Log revision (1.linie) skal være 2", Hjælp.Besked(() => læst = vindue.LoadLog(forkert)));
             Assert.False(læst);
             Assert.Empty(Liste(vindue).Items);

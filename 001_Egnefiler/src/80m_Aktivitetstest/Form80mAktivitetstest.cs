@@ -438,6 +438,8 @@ namespace _80m_Aktivitetstest
 			// valider knapper og cursor pos.
 			if (retur)
 				KlarTilNyQSO();
+			else
+				ucQSO1.Enabled = false;
 
 			return retur;
 		}

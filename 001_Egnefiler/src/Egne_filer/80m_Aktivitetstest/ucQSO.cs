@@ -100,7 +100,7 @@ namespace _80m_Aktivitetstest
             if (!int.TryParse(textBoxModtNr.Text, out modtNr))
                 return Fejl(textBoxModtNr, "Modtaget nr. skal udfyldes.");
 
-            if (textBoxModtMult.Text.Length != 1)
+            if (textBoxModtMult.Text.Length != 1 || "0123456789".IndexOf(textBoxModtMult.Text[0]) < 0)
                 return Fejl(textBoxModtMult, "Modtaget multiplier skal være ét ciffer 0-9.");
 
             int sendtNr;

@@ -384,6 +384,7 @@ namespace _80m_Aktivitetstest
             {
                 MessageBox.Show("Kan ikke læse qso'er: " + e.Message, "Indlæs log");
                 m_filnavn = string.Empty;
+                return false;
             }
             finally
             {
@@ -402,7 +403,7 @@ namespace _80m_Aktivitetstest
 
             // check if new multiplier
 
-            if (combinedMulti < 0 || combinedMulti > 39)
+            if (combinedMulti < 0 || combinedMulti > 39 || iMultiplier < 0 || iMultiplier > 9)
             {
                 return false;
             }
