@@ -60,7 +60,7 @@ namespace _80m_Aktivitetstest.Tests
             Assert.Contains("ADDRESS: 8000 Aarhus C", linjer);
             string[] qsoer = linjer.Where(l => l.StartsWith("QSO:")).ToArray();
             Assert.Equal(3, qsoer.Length);
-            Assert.Equal("QSO:  CW 2026-12-10 0946 OZ1ABC        599 2/7   OZ1XBA        579 101/1", qsoer[1]);
+            Assert.Equal("QSO:  3500 CW 2026-12-10 0946 OZ1ABC        599 2/7   OZ1XBA        579 101/1", qsoer[1]);
         }
 
         [Fact]

@@ -15,30 +15,35 @@ namespace _80m_Aktivitetstest.IO
         internal void ExportLog(string filnavn)
         {
             StreamWriter sw = File.CreateText(filnavn);
-
-            StartOfLog(sw);
-            Callsign(sw);
-            Category(sw);
-            ClaimedScore(sw);
-            Club(sw);
-            Contest(sw);
-            CreatedBy(sw);
-
-            Name(sw);
-            Address(sw);
-
-            OffTime(sw);
-            SoapBox(sw);
-
-            foreach (QSO qso in m_Log.GetAllQSOs())
+            try
             {
-                QsoData(sw, qso);
+                StartOfLog(sw);
+                Callsign(sw);
+                Category(sw);
+                ClaimedScore(sw);
+                Club(sw);
+                Contest(sw);
+                CreatedBy(sw);
+
+                Name(sw);
+                Address(sw);
+
+                OffTime(sw);
+                SoapBox(sw);
+
+                foreach (QSO qso in m_Log.GetAllQSOs())
+                {
+                    QsoData(sw, qso);
+                }
+
+                EndOfLog(sw);
+
+                sw.Flush();
             }
-
-            EndOfLog(sw);
-
-            sw.Flush();
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
         }
 
         private void StartOfLog(StreamWriter sw)
@@ -95,7 +100,7 @@ namespace _80m_Aktivitetstest.IO
 
         private void Address(StreamWriter sw)
         {
-            string[] s = new string[] {"\n"};
+            string[] s = new string[] {"\r\n", "\n"};
             string[] sArr = new string[6];
             sArr = Properties.Settings.Default.Adresse.Split(s, StringSplitOptions.RemoveEmptyEntries);
 
@@ -120,6 +125,7 @@ namespace _80m_Aktivitetstest.IO
         private void QsoData(StreamWriter sw, QSO qso)
         {
             sw.Write("QSO: ");
+            sw.Write(new Hamradio.Band(Hamradio.Bands.b80m).KiloHertz().ToString().PadLeft(5));
             sw.Write(" ");
             sw.Write(m_Log.LogEgenskaber.CW ? "CW" : "SSB");
             sw.Write(" ");

@@ -17,11 +17,17 @@ namespace _80m_Aktivitetstest.IO
         public void ExportLog(string filnavn)
         {
             StreamWriter sw = File.CreateText(filnavn);
-            DanHeader(sw);
-            DanLog(sw);
-            DanFooter(sw);
-            sw.Flush();
-            sw.Close();
+            try
+            {
+                DanHeader(sw);
+                DanLog(sw);
+                DanFooter(sw);
+                sw.Flush();
+            }
+            finally
+            {
+                sw.Close();
+            }
         }
 
         private void DanHeader(StreamWriter sw)
@@ -47,7 +53,7 @@ namespace _80m_Aktivitetstest.IO
 
             string[] sArr = new string[4];
             string x = Properties.Settings.Default.Adresse + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine;
-            sArr = x.Split(new string[] { "\n" }, StringSplitOptions.None);
+            sArr = x.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
             for (int i = 0; i < 3; i++)
             {
