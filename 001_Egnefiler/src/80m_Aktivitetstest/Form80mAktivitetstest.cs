@@ -282,6 +282,7 @@ namespace _80m_Aktivitetstest
 	    {
 		    FormIndstillinger formIndstillinger = new FormIndstillinger();
 		    formIndstillinger.ShowDialog();
+		    formIndstillinger.Dispose();
 	    }
 
 	    private void retQSOToolStripMenuItem_Click(object sender, EventArgs e)
@@ -306,6 +307,7 @@ namespace _80m_Aktivitetstest
 			    int indeks = listViewLog.SelectedIndices[0];
 			    listViewLog.Items[indeks] = lvi;
 		    }
+		    retQso.Dispose();
 	    }
 
 	    // retter qso nr.
@@ -316,6 +318,7 @@ namespace _80m_Aktivitetstest
 		    qsoNr += 1;
 		    form.QsoNr = qsoNr;
 		    form.ShowDialog();
+		    form.Dispose();
 		    KlarTilNyQSO();
 	    }
 
@@ -656,6 +659,7 @@ namespace _80m_Aktivitetstest
 		    // stop med lytte til event
 		    m_Log.Dupe -= new DupeHandler(m_Log_Dupe);
 		    m_Log.Multiplier -= new MultiplierHandler(m_Log_Multiplier);
+		    m_Log.PeriodeCalls -= new PeriodeCallsHandler(m_Log_PeriodeCalls);
 	    }
 
 		#endregion

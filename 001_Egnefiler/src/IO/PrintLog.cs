@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace _80m_Aktivitetstest.IO
@@ -225,6 +226,10 @@ namespace _80m_Aktivitetstest.IO
                 akkPoint += qso.Point;
                 akkMultiplier += qso.ErMultiplier ? 1 : 0;
             }
+
+            // ingen side mere, når sidens sidste qso var loggens sidste
+            if (linie == m_Log.GetAllQSOs().Count())
+                e.HasMorePages = false;
 
             y += linjeHoejde + linjeHoejde;
             point.Y = y;
