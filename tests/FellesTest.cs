@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -21,6 +22,7 @@ namespace _80m_Aktivitetstest.Tests
             Assert.Equal("OZ1ABC", new Callsign("DL/OZ1ABC").StrippedCall);
             Assert.Equal("OZ1ABC", new Callsign("OZ1ABC/DL").StrippedCall);
             Assert.Equal(new Callsign("OZ1ABC/P"), new Callsign("OZ1ABC"));
+            Assert.Single(new HashSet<Callsign> { new Callsign("OZ1ABC/P"), new Callsign("OZ1ABC") });
 
             Callsign kort = new Callsign("OZ");
             Assert.False(kort.ErValidt());
@@ -46,7 +48,8 @@ namespace _80m_Aktivitetstest.Tests
             AssertFejl(new RST("699", cw), "Første ciffer i RST skal være mellem 1 og 5.");
             AssertFejl(new RST("50", ssb), "Andet ciffer i RST skal være mellem 1 og 9.");
             AssertFejl(new RST("590", cw), "Sidste ciffer i RST skal være mellem 1 og 9.");
-            AssertFejl(new RST("59", new Mode(Modes.FM)), "Systemfejl. mode kan ikke valideres i RST.cs. Kontakt udvikler");
+            Assert.True(new RST(new Mode(Modes.RTTY)).ErValid());
+            AssertFejl(new RST("599", new Mode(Modes.FM)), "RST skal være på 2 cifre");
         }
 
         private static void AssertFejl(RST rst, string fejl)
@@ -59,12 +62,14 @@ namespace _80m_Aktivitetstest.Tests
         public void MorseBeggeVeje()
         {
             CwTegn cwTegn = new CwTegn();
-            foreach (char c in "OZ1ABCÆØÅ?")
+            foreach (char c in "OZ1ABCÆØÅ?/)")
             {
                 string tegn = cwTegn.BogstavTilTegn(c.ToString());
                 Assert.Equal(c.ToString(), cwTegn.TegnTilBogstav(tegn));
             }
             Assert.Equal("-.-.", cwTegn.BogstavTilTegn("C"));
+            Assert.Equal("-...-", cwTegn.BogstavTilTegn("="));
+            Assert.Equal(".-.-.", cwTegn.BogstavTilTegn("+"));
             Assert.Equal("SK", cwTegn.TegnTilBogstav("...-.-"));
         }
 
@@ -81,6 +86,16 @@ namespace _80m_Aktivitetstest.Tests
                 tekst.Serialize();
 
                 Assert.Equal("Tak", new CwTekst().Oversæt("TU"));
+
+                // en uændret instans skriver ikke sin gamle tabel over filen, når den samles op
+                Action læsOgGlem = () => new CwTekst();
+                læsOgGlem();
+                tekst = new CwTekst();
+                tekst.Add("73", "Hilsen");
+                tekst.Serialize();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.Equal("Hilsen", new CwTekst().Oversæt("73"));
             }
             finally
             {

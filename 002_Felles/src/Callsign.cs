@@ -321,7 +321,7 @@ namespace Hamradio
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return StrippedCall == null ? 0 : StrippedCall.GetHashCode();
         }
 
         #endregion

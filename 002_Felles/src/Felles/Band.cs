@@ -74,7 +74,7 @@ namespace Hamradio
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return band.GetHashCode();
 		}
 
 		#region Private-variable

@@ -14,6 +14,8 @@ namespace Hamradio
 		// Variabler
 		private const string sFilnavn = "CwOversættelser.dat";
 		private Hashtable cwTekst = new Hashtable();
+		// sand når hashtable er ændret siden den blev læst eller gemt
+		private bool ændret = false;
 
 		// Tillader kun de typer en tekst-hashtable består af ved indlæsning
 		private sealed class TekstBinder : SerializationBinder
@@ -43,7 +45,8 @@ namespace Hamradio
 		~CwTekst()
 		{
 			// Ændringer i hashtable serialiseres til fil inden destruktion
-			Serialize();
+			if (ændret)
+				Serialize();
 		}
 
 		public void Serialize()
@@ -57,6 +60,7 @@ namespace Hamradio
 			try
 			{
 				formatter.Serialize(fs, cwTekst);
+				ændret = false;
 			}
 			catch (SerializationException e)
 			{
@@ -112,6 +116,7 @@ namespace Hamradio
 		public void Add(string ord, string oversættelse)
 		{
 			cwTekst.Add(ord, oversættelse);
+			ændret = true;
 		}
 
 		public Hashtable GetHashtable()
@@ -122,6 +127,7 @@ namespace Hamradio
 		public bool SetHashtable(Hashtable tekster)
 		{
 			cwTekst = tekster;
+			ændret = true;
 			return true;
 		}
 		#endregion

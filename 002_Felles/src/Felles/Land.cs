@@ -140,7 +140,7 @@ namespace Hamradio
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return mainPrefix == null ? 0 : mainPrefix.GetHashCode();
 		}
 
 		#endregion

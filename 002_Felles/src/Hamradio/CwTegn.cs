@@ -16,7 +16,7 @@ namespace Hamradio
         /// </summary>
         public string TegnTilBogstav(string tegn)
         {
-            string s = cwTegn[tegn].ToString();
+            string s = System.Convert.ToString(cwTegn[tegn]);
             return s;
         }
 
@@ -77,12 +77,12 @@ namespace Hamradio
             cwTegn.Add(".-.-.-", ".");
             cwTegn.Add("--..--", ",");
             cwTegn.Add("..--..", "?");
-            cwTegn.Add("-.--.-", "+");
+            cwTegn.Add("-.--.-", ")");
             cwTegn.Add(".-..-.", "\"");
             cwTegn.Add("..--.-", "_");
             cwTegn.Add(".--.-.", "@");
             cwTegn.Add("---...", ":");
-            cwTegn.Add("-..-.", "=");
+            cwTegn.Add("-..-.", "/");
             cwTegn.Add(".----.", "'");
             cwTegn.Add("-.-.-.", ";");
 
@@ -104,7 +104,7 @@ namespace Hamradio
 
         public string BogstavTilTegn(string bogstav)
         {
-            string s = cwBogstaver[bogstav].ToString();
+            string s = System.Convert.ToString(cwBogstaver[bogstav]);
             return s;
         }
 
@@ -163,16 +163,16 @@ namespace Hamradio
             cwBogstaver.Add("-", "-....-");
             cwBogstaver.Add(".", ".-.-.-");
             cwBogstaver.Add(",", "--..--");
-            cwBogstaver.Add("/", "-...-");
+            cwBogstaver.Add("/", "-..-.");
             cwBogstaver.Add("?", "..--..");
-            cwBogstaver.Add("+", "-.--.-");
+            cwBogstaver.Add("+", ".-.-.");
             cwBogstaver.Add("\"", ".-..-.");
             cwBogstaver.Add("_", "..--.-");
             cwBogstaver.Add("@", ".--.-.");
             cwBogstaver.Add("(", "-.--.");
             cwBogstaver.Add(")", "-.--.-");
             cwBogstaver.Add(":", "---...");
-            cwBogstaver.Add("=", "-..-.");
+            cwBogstaver.Add("=", "-...-");
             cwBogstaver.Add("'", ".----.");
             cwBogstaver.Add(";", "-.-.-.");
 

@@ -68,6 +68,8 @@ namespace Hamradio
             switch (mode.ModeValue)
             {
                 case Modes.CW:
+                case Modes.PSK31:
+                case Modes.RTTY:
                     if (rst.Length != 3)
                     {
                         resultat = false;
@@ -75,6 +77,8 @@ namespace Hamradio
                     }
                     break;
                 case Modes.SSB:
+                case Modes.FM:
+                case Modes.HELL:
                     if (rst.Length != 2)
                     {
                         resultat = false;
