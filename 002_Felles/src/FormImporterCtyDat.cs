@@ -61,7 +61,10 @@ namespace Hamradio
             String itu = String.Empty;
             String cq = String.Empty;
             Land land = null;
+            // cty.dat's punktum er lavet om til dansk komma, som læses med dansk kultur
+            System.Globalization.CultureInfo dansk = System.Globalization.CultureInfo.GetCultureInfo("da-DK");
 
+            using (erItsBilStreamReader)
             while (!erItsBilStreamReader.EndOfStream)
             {
                 søgning = erItsBilStreamReader.ReadLine();
@@ -95,13 +98,13 @@ namespace Hamradio
                 String temp = string.Empty;
                 temp = søgning.Substring(40, 7).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
-                land.Lattitude = float.Parse(temp);
+                land.Lattitude = float.Parse(temp, dansk);
                 temp = søgning.Substring(50, 7).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
-                land.Longtidtude = float.Parse(temp);
+                land.Longtidtude = float.Parse(temp, dansk);
                 temp = søgning.Substring(61, 5).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
-                land.UtcOffset = float.Parse(temp);
+                land.UtcOffset = float.Parse(temp, dansk);
                 land.DebugPrint();
 
                 lande.Add(land);
@@ -169,7 +172,6 @@ namespace Hamradio
                     }
                 } while (!søgning.EndsWith(";"));
             }
-            erItsBilStreamReader.Close();
 
             int börListe = lande.GetAntal();
             int börRef = refPrefixes.GetAntal();

@@ -28,7 +28,7 @@ namespace Hamradio
 
 		public void Serialize()
 		{
-			if (callsign == null)
+			if (callsign == null || string.IsNullOrEmpty(callsign.Call))
 			{
 				MessageBox.Show("config.ownerinfo.xml kan ikke gemmes da callsign ikke er udfyldt.","Gem config.ownerinfo.xml",MessageBoxButtons.OK);
 			}

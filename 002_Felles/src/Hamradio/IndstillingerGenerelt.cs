@@ -37,6 +37,7 @@ namespace Hamradio
             {
                 MessageBox.Show(this, call.Fejltekst, "Kaldesignal");
                 e.Cancel = true;
+                return;
             }
             UdfyldOwner(call);
         }
