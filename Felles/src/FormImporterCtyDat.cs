@@ -45,37 +45,37 @@ namespace Hamradio
 
             labelCheckIndlæs.Text = "Ö";
             this.Update();
-            StreamReader erItsBilStreamReader = null;
+            StreamReader ctyDatReader = null;
             try
             {
-                erItsBilStreamReader = File.OpenText(openFileDialog1.FileName);
+                ctyDatReader = File.OpenText(openFileDialog1.FileName);
             }
             catch (FileNotFoundException fnfe)
             {
                 System.Windows.Forms.MessageBox.Show(this, openFileDialog1.FileName + " ikke fundet. Grund: " + fnfe.Message, "Importer cty.dat");
                 return;
             }
-            progressBar1.Maximum = (int)erItsBilStreamReader.BaseStream.Length;
+            progressBar1.Maximum = (int)ctyDatReader.BaseStream.Length;
 
-            String søgning = String.Empty;
+            String linje = String.Empty;
             String itu = String.Empty;
             String cq = String.Empty;
             Land land = null;
             // cty.dat's punktum er lavet om til dansk komma, som læses med dansk kultur
             System.Globalization.CultureInfo dansk = System.Globalization.CultureInfo.GetCultureInfo("da-DK");
 
-            using (erItsBilStreamReader)
-            while (!erItsBilStreamReader.EndOfStream)
+            using (ctyDatReader)
+            while (!ctyDatReader.EndOfStream)
             {
-                søgning = erItsBilStreamReader.ReadLine();
-                progressBar1.Value = (int)erItsBilStreamReader.BaseStream.Position;
-                Debug.WriteLine(søgning);
+                linje = ctyDatReader.ReadLine();
+                progressBar1.Value = (int)ctyDatReader.BaseStream.Position;
+                Debug.WriteLine(linje);
                 land = new Land();
-                land.Landenavn = søgning.Substring(0, søgning.IndexOf(':'));
+                land.Landenavn = linje.Substring(0, linje.IndexOf(':'));
                 Debug.Write(land.Landenavn + ",");
-                land.Kontinent = søgning.Substring(36, søgning.IndexOf(':', 36) - 36);
+                land.Kontinent = linje.Substring(36, linje.IndexOf(':', 36) - 36);
                 Debug.Write(land.Kontinent + ",");
-                land.MainPrefix = søgning.Substring(69, søgning.IndexOf(':', 69) - 69);
+                land.MainPrefix = linje.Substring(69, linje.IndexOf(':', 69) - 69);
                 Debug.WriteLine(land.MainPrefix + "<");
                 if (land.MainPrefix.StartsWith("*"))
                 {
@@ -83,98 +83,96 @@ namespace Hamradio
                     land.MainPrefix = land.MainPrefix.Substring(2);
                     do // dxccland, der har tilknyttet en zone g. færøerne-denmark.
                     {
-                        søgning = erItsBilStreamReader.ReadLine();
-                        Debug.WriteLine(søgning);
-                        progressBar1.Value = (int)erItsBilStreamReader.BaseStream.Position;
-                    } while (!søgning.EndsWith(":"));
-                    land.Landenavn = søgning.Substring(0, søgning.IndexOf(':'));
+                        linje = ctyDatReader.ReadLine();
+                        Debug.WriteLine(linje);
+                        progressBar1.Value = (int)ctyDatReader.BaseStream.Position;
+                    } while (!linje.EndsWith(":"));
+                    land.Landenavn = linje.Substring(0, linje.IndexOf(':'));
                     Debug.Write(land.Landenavn + ",");
-                    land.Kontinent = søgning.Substring(36, søgning.IndexOf(':', 36) - 36);
+                    land.Kontinent = linje.Substring(36, linje.IndexOf(':', 36) - 36);
                     Debug.Write(land.Kontinent + ",");
-                    land.MainPrefix = søgning.Substring(69, søgning.IndexOf(':', 69) - 69);
+                    land.MainPrefix = linje.Substring(69, linje.IndexOf(':', 69) - 69);
                     Debug.WriteLine(land.MainPrefix + "<");
                     land.DxccLand = false;
                 }
-                String temp = string.Empty;
-                temp = søgning.Substring(40, 7).Trim();
+                String temp = linje.Substring(40, 7).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
                 land.Lattitude = float.Parse(temp, dansk);
-                temp = søgning.Substring(50, 7).Trim();
+                temp = linje.Substring(50, 7).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
                 land.Longtidtude = float.Parse(temp, dansk);
-                temp = søgning.Substring(61, 5).Trim();
+                temp = linje.Substring(61, 5).Trim();
                 temp = temp.Substring(0, temp.IndexOf(".")) + "," + temp.Substring(temp.IndexOf(".") + 1);
                 land.UtcOffset = float.Parse(temp, dansk);
                 land.DebugPrint();
 
                 lande.Add(land);
 
-                itu = søgning.Substring(26, 2);
-                cq = søgning.Substring(31, 2);
+                itu = linje.Substring(26, 2);
+                cq = linje.Substring(31, 2);
                 int endePrefix = 0;
                 int startPrefix = 0;
-                String cqlookButRestIsString = String.Empty;
+                String cqLook = String.Empty;
                 String ituLook = String.Empty;
                 RefPrefix refPrefix = null;
 
-                String søg = String.Empty;
+                String subPrefix = String.Empty;
                 do
                 {
-                    søgning = erItsBilStreamReader.ReadLine();
-                    progressBar1.Value = (int)erItsBilStreamReader.BaseStream.Position;
-                    Debug.WriteLine(søgning.Length.ToString() + ", " + søgning);
-                    for (startPrefix = 4; startPrefix < søgning.Length; )
+                    linje = ctyDatReader.ReadLine();
+                    progressBar1.Value = (int)ctyDatReader.BaseStream.Position;
+                    Debug.WriteLine(linje.Length.ToString() + ", " + linje);
+                    for (startPrefix = 4; startPrefix < linje.Length; )
                     {
                         refPrefix = new RefPrefix();
-                        søg = String.Empty;
-                        endePrefix = søgning.IndexOf(",", startPrefix);
+                        subPrefix = String.Empty;
+                        endePrefix = linje.IndexOf(",", startPrefix);
                         if (endePrefix < 0)
-                            endePrefix = søgning.IndexOf(";", startPrefix);
+                            endePrefix = linje.IndexOf(";", startPrefix);
                         Debug.WriteLine("C: " + startPrefix.ToString() + ",D: " + endePrefix.ToString());
-                        søg = søgning.Substring(startPrefix, endePrefix-startPrefix);
+                        subPrefix = linje.Substring(startPrefix, endePrefix-startPrefix);
 
                         ituLook = itu;
-                        cqlookButRestIsString = cq;
+                        cqLook = cq;
                         int startPos = 0;
                         int antalChars = 0;
-                        if (søg.Contains("("))
+                        if (subPrefix.Contains("("))
                         {
-                            startPos = søg.IndexOf("(") + 1;
-                            antalChars = søg.IndexOf(")") - startPos;
-                            cqlookButRestIsString = søg.Substring(startPos, antalChars).PadLeft(2, '0');
+                            startPos = subPrefix.IndexOf("(") + 1;
+                            antalChars = subPrefix.IndexOf(")") - startPos;
+                            cqLook = subPrefix.Substring(startPos, antalChars).PadLeft(2, '0');
                         }
-                        if (søg.Contains("["))
+                        if (subPrefix.Contains("["))
                         {
-                            startPos = søg.IndexOf("[") + 1;
-                            antalChars = søg.IndexOf("]") - startPos;
-                            ituLook = søg.Substring(startPos, antalChars).PadLeft(2, '0');
+                            startPos = subPrefix.IndexOf("[") + 1;
+                            antalChars = subPrefix.IndexOf("]") - startPos;
+                            ituLook = subPrefix.Substring(startPos, antalChars).PadLeft(2, '0');
                         }
-                        if (søg.EndsWith(")"))
-                            søg = søg.Substring(0, søg.IndexOf("("));
-                        if (søg.EndsWith("]"))
-                            søg = søg.Substring(0, søg.IndexOf("["));
-                        if (søg.EndsWith(")"))
-                            søg = søg.Substring(0, søg.IndexOf("("));
-                        if (søg.EndsWith("]"))
-                            søg = søg.Substring(0, søg.IndexOf("["));
+                        if (subPrefix.EndsWith(")"))
+                            subPrefix = subPrefix.Substring(0, subPrefix.IndexOf("("));
+                        if (subPrefix.EndsWith("]"))
+                            subPrefix = subPrefix.Substring(0, subPrefix.IndexOf("["));
+                        if (subPrefix.EndsWith(")"))
+                            subPrefix = subPrefix.Substring(0, subPrefix.IndexOf("("));
+                        if (subPrefix.EndsWith("]"))
+                            subPrefix = subPrefix.Substring(0, subPrefix.IndexOf("["));
                         startPrefix = endePrefix + 1;
                         Debug.WriteLine("C: " + startPrefix.ToString());
-                        if (søg.Length > 10)
-                            MessageBox.Show(this, "præfix: " + søg + " > 10 tegn");
-                        søg = søg.PadRight(10, 'å');
+                        if (subPrefix.Length > 10)
+                            MessageBox.Show(this, "præfix: " + subPrefix + " > 10 tegn");
+                        subPrefix = subPrefix.PadRight(10, 'å');
                         refPrefix.MainPrefix = land.MainPrefix;
-                        refPrefix.SubPrefix = søg;
+                        refPrefix.SubPrefix = subPrefix;
                         refPrefix.Itu = ituLook;
-                        refPrefix.Cq = cqlookButRestIsString;
+                        refPrefix.Cq = cqLook;
                         refPrefix.DebugPrint();
 
                         refPrefixes.Add(refPrefix);
                     }
-                } while (!søgning.EndsWith(";"));
+                } while (!linje.EndsWith(";"));
             }
 
-            int börListe = lande.GetAntal();
-            int börRef = refPrefixes.GetAntal();
+            int antalRefPrefixer = refPrefixes.GetAntal();
             labelCheckSortPrefix.Text = "Ö";
             labelCheckSortPrefix.Update();
             progressBar1.Minimum = 0;
@@ -182,14 +180,13 @@ namespace Hamradio
             progressBar1.Value = 0;
 
             int minIx = 0;
-            int günIx = 0;
 
             RefPrefix hold = null;
-            for (int z = 0; z < börRef - 1; z++)
+            for (int z = 0; z < antalRefPrefixer - 1; z++)
             {
                 progressBar1.Value = z;
                 minIx = 0;
-                for (int j = z + 1; j < börRef; j++)
+                for (int j = z + 1; j < antalRefPrefixer; j++)
                 {
                     if (refPrefixes.RefPrefixList[j].CompareTo(refPrefixes.RefPrefixList[minIx > 0 ? minIx : z]) < 0)
                     {
@@ -202,7 +199,6 @@ namespace Hamradio
                     hold = refPrefixes.RefPrefixList[minIx];
                     refPrefixes.RefPrefixList[minIx] = refPrefixes.RefPrefixList[z];
                     refPrefixes.RefPrefixList[z] = hold;
-                    günIx++;
                 }
             }
             progressBar1.Value = 0;
