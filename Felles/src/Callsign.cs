@@ -109,29 +109,29 @@ namespace Hamradio
             Boolean bogstav = false, tal = false;
 
             if (strippedCall.Length > 0)
-                if (!tal)
-                    tal = char.IsLetter(strippedCall, 0);
+                if (!bogstav)
+                    bogstav = char.IsLetter(strippedCall, 0);
 
             if (strippedCall.Length > 1)
-                if (!tal)
-                    tal = char.IsLetter(strippedCall, 1);
+                if (!bogstav)
+                    bogstav = char.IsLetter(strippedCall, 1);
 
             if (strippedCall.Length > 2)
-                if (!tal)
-                    tal = char.IsLetter(strippedCall, 2);
+                if (!bogstav)
+                    bogstav = char.IsLetter(strippedCall, 2);
 
 
             if (strippedCall.Length > 0)
-                if (!bogstav)
-                    bogstav = char.IsNumber(strippedCall, 0);
+                if (!tal)
+                    tal = char.IsNumber(strippedCall, 0);
 
             if (strippedCall.Length > 1)
-                if (!bogstav)
-                    bogstav = char.IsNumber(strippedCall, 1);
+                if (!tal)
+                    tal = char.IsNumber(strippedCall, 1);
 
             if (strippedCall.Length > 2)
-                if (!bogstav)
-                    bogstav = char.IsNumber(strippedCall, 2);
+                if (!tal)
+                    tal = char.IsNumber(strippedCall, 2);
 
             return bogstav && tal;
         }
