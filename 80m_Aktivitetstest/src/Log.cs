@@ -16,7 +16,7 @@ namespace _80m_Aktivitetstest
 
         // Variabler til at holde styr på multipliers
         // 2D array [4,10]
-        // 0-9, 10-19, 20-29, 30-39 = 4 tandsektioner = 1x-4x
+        // 0-9, 10-19, 20-29, 30-39 = 4 perioder = 1x-4x
         private bool[,] multipliers = new bool[4, 10];
 
         private static Log instance;
@@ -120,12 +120,11 @@ namespace _80m_Aktivitetstest
 
         public bool CheckForDupe(string dnt, string call)
         {
-            int iKl = GetPeriode(dnt);
-            Hamradio.Callsign csKl = new Hamradio.Callsign(call);
+            int periode = GetPeriode(dnt);
+            Hamradio.Callsign callsign = new Hamradio.Callsign(call);
             DubletEventArgs dea = new DubletEventArgs();
-            dea.ErDublet = this.ErDublet(iKl.ToString(), csKl); 
+            dea.ErDublet = this.ErDublet(periode.ToString(), callsign); 
             OnDupe(dea);
-            csKl = null;
             return dea.ErDublet;
         }
 
@@ -364,8 +363,7 @@ namespace _80m_Aktivitetstest
             m_filnavn = filnavn;
 
             string l;
-            StreamReader sr = null;
-            sr = File.OpenText(this.Filnavn);
+            StreamReader sr = File.OpenText(this.Filnavn);
             try
             {
                 bool headerOk = this.m_LogEgenskaber.ReadLogHeader(sr);
@@ -376,8 +374,7 @@ namespace _80m_Aktivitetstest
                 while (!sr.EndOfStream)
                 {
                     l = sr.ReadLine();
-                    QSO tempQso = new QSO(l);
-                    this.Add(tempQso);
+                    this.Add(new QSO(l));
                 }
             }
             catch (Exception e)
@@ -397,9 +394,9 @@ namespace _80m_Aktivitetstest
         private bool OpdaterMultipliers(QSO qso)
         {
             // find if QSO multiplier is correct
-            int iTandSektion = qso.Periode - 1;
+            int iPeriode = qso.Periode - 1;
             int iMultiplier = int.Parse(qso.ModtMult);
-            int combinedMulti = iTandSektion * 10 + iMultiplier;
+            int combinedMulti = iPeriode * 10 + iMultiplier;
 
             // check if new multiplier
 
@@ -408,10 +405,10 @@ namespace _80m_Aktivitetstest
                 return false;
             }
 
-            if (multipliers[iTandSektion, iMultiplier] == false)
+            if (multipliers[iPeriode, iMultiplier] == false)
             {
-                multipliers[iTandSektion, iMultiplier] = true; // Sæt til true så den bliver registreret
-                OnMultiplier(new MultiplierEventArgs(iTandSektion, iMultiplier, false));
+                multipliers[iPeriode, iMultiplier] = true; // Sæt til true så den bliver registreret
+                OnMultiplier(new MultiplierEventArgs(iPeriode, iMultiplier, false));
                 return true;
             }
             else

@@ -49,13 +49,13 @@ namespace _80m_Aktivitetstest
             // 2019-01-15 09:49;<call>            ;599;185;  ;599;  78;
             //                  <call>            ;599;185;  ;599;  78;  ;CW; 1;E ; 
             char[] delim = new char[] { ';' };
-            string[] valueCheck = s.Split(delim, StringSplitOptions.None);
+            string[] felter = s.Split(delim, StringSplitOptions.None);
             bool ok;
             int ix = 0;
-            ok = DateTime.TryParse(valueCheck[ix++], out kl);
-            this.call = new Hamradio.Callsign(valueCheck[ix++].TrimEnd());
+            ok = DateTime.TryParse(felter[ix++], out kl);
+            this.call = new Hamradio.Callsign(felter[ix++].TrimEnd());
             Hamradio.Mode mode;
-            if (valueCheck[ix].Substring(2, 1) == " ")
+            if (felter[ix].Substring(2, 1) == " ")
             {
                 mode = new Hamradio.Mode(Hamradio.Modes.SSB);
             }
@@ -63,16 +63,16 @@ namespace _80m_Aktivitetstest
             {
                 mode = new Hamradio.Mode(Hamradio.Modes.CW);
             }
-            this.sendtRST = new Hamradio.RST(valueCheck[ix++].Trim(), mode);
-            ok = int.TryParse(valueCheck[ix++].Trim(), out sendtNr);
+            this.sendtRST = new Hamradio.RST(felter[ix++].Trim(), mode);
+            ok = int.TryParse(felter[ix++].Trim(), out sendtNr);
             if (ok)
             {
                 Properties.Settings.Default.QsoNr = this.SendtNr;
             }
-            this.SendtMult = valueCheck[ix++];
-            this.modtRST = new Hamradio.RST(valueCheck[ix++].Trim(), mode);
-            ok = int.TryParse(valueCheck[ix++], out modtNr);
-            this.ModtMult = valueCheck[ix++];
+            this.SendtMult = felter[ix++];
+            this.modtRST = new Hamradio.RST(felter[ix++].Trim(), mode);
+            ok = int.TryParse(felter[ix++], out modtNr);
+            this.ModtMult = felter[ix++];
         }
 
         #region IDisposable Members
