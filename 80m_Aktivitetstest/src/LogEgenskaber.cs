@@ -116,12 +116,13 @@ namespace _80m_Aktivitetstest
 
         public override bool Equals(object obj)
         {
-            if (obj as LogEgenskaber != null)
+            LogEgenskaber other = obj as LogEgenskaber;
+            if (other != null)
             {
-                return (((LogEgenskaber)obj).Klub == this.Klub
-                    && ((LogEgenskaber)obj).Qrp == this.Qrp
-                    && ((LogEgenskaber)obj).Mode == this.Mode
-                    && ((LogEgenskaber)obj).Callsign == this.Callsign);
+                return (other.Klub == this.Klub
+                    && other.Qrp == this.Qrp
+                    && other.Mode == this.Mode
+                    && other.Callsign == this.Callsign);
             }
             return false;
         }

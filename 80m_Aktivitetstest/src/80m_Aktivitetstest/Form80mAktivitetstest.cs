@@ -355,7 +355,7 @@ namespace _80m_Aktivitetstest
 			if (oArr.Length > 0)
 			{
 				// hent configuration og tilføj til caption
-				this.Text = this.Text + " - " + ((AssemblyConfigurationAttribute)oArr[0]).Configuration.ToString();
+				this.Text = this.Text + " - " + ((AssemblyConfigurationAttribute)oArr[0]).Configuration;
 			}
 	    }
 

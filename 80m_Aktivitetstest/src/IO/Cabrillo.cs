@@ -101,8 +101,7 @@ namespace _80m_Aktivitetstest.IO
         private void Address(StreamWriter sw)
         {
             string[] s = new string[] {"\r\n", "\n"};
-            string[] sArr = new string[6];
-            sArr = Properties.Settings.Default.Adresse.Split(s, StringSplitOptions.RemoveEmptyEntries);
+            string[] sArr = Properties.Settings.Default.Adresse.Split(s, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string linje in sArr)
             {

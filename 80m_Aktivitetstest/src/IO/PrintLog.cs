@@ -99,14 +99,13 @@ namespace _80m_Aktivitetstest.IO
 
             // 80m Aktivitetstest
             brush = new SolidBrush(Color.Gold);
-            Font font = new Font(new FontFamily("Arial"), 36, FontStyle.Regular, GraphicsUnit.Point);
+            Font font = new Font(fontFamily, 36, FontStyle.Regular, GraphicsUnit.Point);
             graphics.DrawString("80m", font, brush, prt.Location);
 
             brush = new SolidBrush(Color.Gray);
             font = new Font(new FontFamily("Comic Sans MS"), 18, FontStyle.Italic, GraphicsUnit.Point);
             SizeF sizeF = graphics.MeasureString("Aktivitetstest", font);
-            Point point = new Point();
-            point = prt.Location;
+            Point point = prt.Location;
             point.Y += sizeF.ToSize().Height / 4 * 3;
             point.X += sizeF.ToSize().Height / 2;
             graphics.DrawString("Aktivitetstest", font, brush, point);

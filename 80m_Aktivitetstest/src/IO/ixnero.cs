@@ -51,9 +51,8 @@ namespace _80m_Aktivitetstest.IO
             sb.Append(Properties.Settings.Default.Navn);
             sw.WriteLine(sb.ToString());
 
-            string[] sArr = new string[4];
             string x = Properties.Settings.Default.Adresse + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine;
-            sArr = x.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            string[] sArr = x.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
             for (int i = 0; i < 3; i++)
             {

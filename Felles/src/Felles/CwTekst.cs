@@ -75,15 +75,13 @@ namespace Hamradio
 
 		public void Deserialize()
 		{
-			string s = sFilnavn;
-
-			if (!System.IO.File.Exists(s))
+			if (!System.IO.File.Exists(sFilnavn))
 				// Filen ikke findes, bare fortsæt da der altid er lavet en tom CwTekst ved instantiering af objektet.
 				MessageBox.Show("Filen " + sFilnavn + " findes ikke. Opret tekster ved hjælp af dialogen Oversættelser", "Cw oversættelser", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			else
 			// Deserialiser fra fil til cwTekst hashtable
 			{
-				FileStream fs = new FileStream(s, System.IO.FileMode.Open);
+				FileStream fs = new FileStream(sFilnavn, System.IO.FileMode.Open);
 				try
 				{
 					BinaryFormatter formatter = new BinaryFormatter();

@@ -156,7 +156,7 @@ namespace Hamradio
 
 		internal string GetMainPrefix(string Call)
 		{
-			Land returnLand = FindLand(Call.ToString());
+			Land returnLand = FindLand(Call);
 			return (returnLand != null) ? returnLand.MainPrefix : string.Empty;
 		}
 

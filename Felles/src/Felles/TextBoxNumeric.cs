@@ -9,7 +9,7 @@ namespace Felles
     public class TextBoxNumeric : TextBox
     {
         #region Medlemmer
-        private string figures = "0123456789" + ((char)8);
+        private string figures = "0123456789" + '\b';
         private bool showFormat = false;
         #endregion
 

@@ -16,8 +16,7 @@ namespace Hamradio
         /// </summary>
         public string TegnTilBogstav(string tegn)
         {
-            string s = System.Convert.ToString(cwTegn[tegn]);
-            return s;
+            return System.Convert.ToString(cwTegn[tegn]);
         }
 
         private void FyldCwTegn()
@@ -104,8 +103,7 @@ namespace Hamradio
 
         public string BogstavTilTegn(string bogstav)
         {
-            string s = System.Convert.ToString(cwBogstaver[bogstav]);
-            return s;
+            return System.Convert.ToString(cwBogstaver[bogstav]);
         }
 
         private void FyldCwBogstaver()

@@ -20,7 +20,7 @@ namespace Hamradio
 		private System.ComponentModel.IContainer components = null;
 
         private string alfabet  = "ABCDEFGHIJKLMNOPQRSTUVWXYZÆØÅ";
-        private string symbols  = "/" + ((char)8);
+        private string symbols  = "/" + '\b';
         private string figures  = "0123456789";
         private bool   questionAllowed = false;
         private bool   showFormat = false;
