@@ -42,7 +42,7 @@ namespace _80m_Aktivitetstest
             this.eksporterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.adifToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cabrilloToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ixneRoFormatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ixneroFormatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.mailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
@@ -210,7 +210,7 @@ namespace _80m_Aktivitetstest
             this.eksporterToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.adifToolStripMenuItem,
             this.cabrilloToolStripMenuItem,
-            this.ixneRoFormatToolStripMenuItem});
+            this.ixneroFormatToolStripMenuItem});
             this.eksporterToolStripMenuItem.Name = "eksporterToolStripMenuItem";
             this.eksporterToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
             this.eksporterToolStripMenuItem.Text = "E&ksporter";
@@ -229,12 +229,12 @@ namespace _80m_Aktivitetstest
             this.cabrilloToolStripMenuItem.Text = "&Cabrillo...";
             this.cabrilloToolStripMenuItem.Click += new System.EventHandler(this.cabrilloToolStripMenuItem_Click);
             // 
-            // ixneRoFormatToolStripMenuItem
+            // ixneroFormatToolStripMenuItem
             // 
-            this.ixneRoFormatToolStripMenuItem.Name = "ixneRoFormatToolStripMenuItem";
-            this.ixneRoFormatToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
-            this.ixneRoFormatToolStripMenuItem.Text = "&IXNERO format...";
-            this.ixneRoFormatToolStripMenuItem.Click += new System.EventHandler(this.ixneRoFormatToolStripMenuItem_Click);
+            this.ixneroFormatToolStripMenuItem.Name = "ixneroFormatToolStripMenuItem";
+            this.ixneroFormatToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
+            this.ixneroFormatToolStripMenuItem.Text = "&IXNERO format...";
+            this.ixneroFormatToolStripMenuItem.Click += new System.EventHandler(this.ixneroFormatToolStripMenuItem_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -785,7 +785,7 @@ namespace _80m_Aktivitetstest
         private System.Windows.Forms.CheckedListBox checkedListBoxMultipliers;
         private System.Windows.Forms.Label labelDublet;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.ToolStripMenuItem ixneRoFormatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ixneroFormatToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelInfo;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelKlub;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelQRP;

@@ -202,7 +202,7 @@ namespace _80m_Aktivitetstest
 	    }
 
 	    // eksporter in IXNERO format
-	    private void ixneRoFormatToolStripMenuItem_Click(object sender, EventArgs e)
+	    private void ixneroFormatToolStripMenuItem_Click(object sender, EventArgs e)
 	    {
 			string filnavn = System.IO.Path.GetFileNameWithoutExtension(m_Log.Filnavn);
 			saveFileDialog1.Filter = "IXNERO format|*.txt";
